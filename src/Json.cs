@@ -33,6 +33,10 @@ namespace NetBox
 						rv += "\\b";
 						break;
 
+					case '"':
+						rv += "\\\"";
+						break;
+
 					case '\\':
 						rv += "\\\\";
 						break;
