@@ -1,0 +1,2 @@
+#:project src/NetBox.csproj
+System.Console.WriteLine(NetBox.Json.ToEscapedString(System.Console.In.ReadToEnd()));
