@@ -54,7 +54,7 @@ namespace NetBox
 						break;
 
 					default:
-						rv += c;
+						rv += c < ' ' ? "\\u" + ((int)c).ToString("x4") : c.ToString();
 						break;
 				}
 			}
